@@ -172,6 +172,9 @@ namespace USB_Master
 
         #region Log methods
 
+        delegate void SetTextCallback(string text);
+        delegate void ClearTextCallback();
+
         /// <summary>
         /// Clears text from log
         /// </summary>
@@ -401,6 +404,12 @@ namespace USB_Master
             //-- Refresh Control Module ID value
             msg = new byte[10]; msg[1] = (byte)Command.ReadCmId; PostMessage(msg);
 
+            //-- Refresh Firmware Version value
+            msg = new byte[10]; msg[1] = (byte)Command.ReadFirmwareVersion; PostMessage(msg);
+
+            //-- Refresh Application Module ID value
+            msg = new byte[10]; msg[1] = (byte)Command.ReadAmId; PostMessage(msg);
+
             //-- Refresh show busy
             msg = new byte[10]; msg[1] = (byte)Command.ReadBusyStatus; msg[2] = 1; PostMessage(msg);
 
@@ -618,6 +627,40 @@ namespace USB_Master
             }
         }
 
+        /// <summary>
+        /// Logout: back to the plain user view
+        /// </summary>
+        private void logoutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Text = FormTitle;
+            configureToolStripMenuItem.Visible = true;
+            logoutToolStripMenuItem.Visible = false;
+            SetAdminMode(false);
+            SetManufacturingMode(false);
+        }
+
+        /// <summary>
+        /// Show product, version and company contact
+        /// </summary>
+        private void btnAbout_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(PRODUCT_NAME + "\r\nVersion " + typeof(frmMain).Assembly.GetName().Version + "\r\n\r\n" + COMPANY_NAME_FULL + "\r\n" + COMPANY_WEB_SITE + "\r\n" + COMPANY_SUPPORT_EMAIL + "\r\n" + COMPANY_PHONE, "About " + PRODUCT_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// The tray menu needs no change before it opens.
+        /// </summary>
+        private void contextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// notifyIcon_DoubleClick shows the form; nothing more to do here.
+        /// </summary>
+        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+        }
+
         #region Admin and System Mode
         
         /// <summary>
@@ -828,6 +871,52 @@ namespace USB_Master
 
         #region RadioButton CheckedChanged Events
 
+        /// <summary>
+        /// Attach the CheckedChanged handlers that send a command when the user picks a button.
+        /// </summary>
+        private void EnableAllRadioButtonEvents()
+        {
+            rbPort1.CheckedChanged += ActiveDevice1_CheckedChanged;
+            rbPort2.CheckedChanged += ActiveDevice2_CheckedChanged;
+            rbPort3.CheckedChanged += ActiveDevice3_CheckedChanged;
+            rbPort4.CheckedChanged += ActiveDevice4_CheckedChanged;
+            rbUsbEnabled.CheckedChanged += UsbConnection_CheckedChanged;
+            rbUsbDisabled.CheckedChanged += UsbConnection_CheckedChanged;
+            rbPowerActive.CheckedChanged += UsbPowerMode_Active_CheckedChanged;
+            rbPowerAll.CheckedChanged += UsbPowerMode_All_CheckedChanged;
+            rbPowerOff.CheckedChanged += UsbPowerMode_Off_CheckedChanged;
+            rbStatic.CheckedChanged += IpMode_Static_CheckedChanged;
+            rbClient.CheckedChanged += IpMode_Client_CheckedChanged;
+            rbServer.CheckedChanged += IpMode_Server_CheckedChanged;
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed1, rbLedYellow1, rbLedGreen1, rbLedOff1 }) { rb.CheckedChanged += Led1_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed2, rbLedYellow2, rbLedGreen2, rbLedOff2 }) { rb.CheckedChanged += Led2_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed3, rbLedYellow3, rbLedGreen3, rbLedOff3 }) { rb.CheckedChanged += Led3_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed4, rbLedYellow4, rbLedGreen4, rbLedOff4 }) { rb.CheckedChanged += Led4_CheckedChanged; }
+        }
+
+        /// <summary>
+        /// Detach the handlers attached by EnableAllRadioButtonEvents, so that checking a button
+        /// from code sends nothing.
+        /// </summary>
+        private void DisableAllRadioButtonEvents()
+        {
+            rbPort1.CheckedChanged -= ActiveDevice1_CheckedChanged;
+            rbPort2.CheckedChanged -= ActiveDevice2_CheckedChanged;
+            rbPort3.CheckedChanged -= ActiveDevice3_CheckedChanged;
+            rbPort4.CheckedChanged -= ActiveDevice4_CheckedChanged;
+            rbUsbEnabled.CheckedChanged -= UsbConnection_CheckedChanged;
+            rbUsbDisabled.CheckedChanged -= UsbConnection_CheckedChanged;
+            rbPowerActive.CheckedChanged -= UsbPowerMode_Active_CheckedChanged;
+            rbPowerAll.CheckedChanged -= UsbPowerMode_All_CheckedChanged;
+            rbPowerOff.CheckedChanged -= UsbPowerMode_Off_CheckedChanged;
+            rbStatic.CheckedChanged -= IpMode_Static_CheckedChanged;
+            rbClient.CheckedChanged -= IpMode_Client_CheckedChanged;
+            rbServer.CheckedChanged -= IpMode_Server_CheckedChanged;
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed1, rbLedYellow1, rbLedGreen1, rbLedOff1 }) { rb.CheckedChanged -= Led1_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed2, rbLedYellow2, rbLedGreen2, rbLedOff2 }) { rb.CheckedChanged -= Led2_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed3, rbLedYellow3, rbLedGreen3, rbLedOff3 }) { rb.CheckedChanged -= Led3_CheckedChanged; }
+            foreach (RadioButton rb in new RadioButton[] { rbLedRed4, rbLedYellow4, rbLedGreen4, rbLedOff4 }) { rb.CheckedChanged -= Led4_CheckedChanged; }
+        }
        
         /// <summary>
         /// Active device 1 changed Event
@@ -1105,6 +1194,237 @@ namespace USB_Master
         }
 
         /// <summary>
+        /// Send primary DNS value
+        /// </summary>
+        private void btnSetDNS1_Click(object sender, EventArgs e)
+        {
+            SendAddress(Command.WriteIp3100PriDns, tbDNS1_1, tbDNS1_2, tbDNS1_3, tbDNS1_4);
+        }
+
+        /// <summary>
+        /// Send secondary DNS value
+        /// </summary>
+        private void btnSetDNS2_Click(object sender, EventArgs e)
+        {
+            SendAddress(Command.WriteIp3100SecDns, tbDNS2_1, tbDNS2_2, tbDNS2_3, tbDNS2_4);
+        }
+
+        /// <summary>
+        /// Send a four-field address with the checks of btnSetIP: each field 0 to 255.
+        /// </summary>
+        private void SendAddress(Command AddressCommand, TextBox tb1, TextBox tb2, TextBox tb3, TextBox tb4)
+        {
+            byte ip1;
+            byte ip2;
+            byte ip3;
+            byte ip4;
+            try
+            {
+                ip1 = Convert.ToByte(tb1.Text);
+                ip2 = Convert.ToByte(tb2.Text);
+                ip3 = Convert.ToByte(tb3.Text);
+                ip4 = Convert.ToByte(tb4.Text);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message + "\nRange 0 to 255.", "Data Entry Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            byte[] msg = new byte[10]; msg[1] = (byte)AddressCommand; msg[2] = ip1; msg[3] = ip2; msg[4] = ip3; msg[5] = ip4;
+            SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Refresh both temperatures
+        /// </summary>
+        private void btnReadTemp_Click(object sender, EventArgs e)
+        {
+            //-- Refresh Control Module Temerature
+            byte[] msg = new byte[10]; msg[1] = (byte)Command.ReadTemp; PostMessage(msg);
+
+            //-- Refresh Application Module Temerature
+            msg = new byte[10]; msg[1] = (byte)Command.ReadTemp2; PostMessage(msg);
+
+            //-- Send messages in queue
+            ProcessUsbMessageQueue();
+        }
+
+        /// <summary>
+        /// Send serial number, a signed 16-bit value as ProcessGetSerialNumber reads it
+        /// </summary>
+        private void btnSetSerialNumber_Click(object sender, EventArgs e)
+        {
+            Int16 SerialNumber;
+            try
+            {
+                SerialNumber = Convert.ToInt16(tbSerialNumber.Text);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Data Entry Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            byte[] vals = BitConverter.GetBytes(SerialNumber);
+            byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteSerialNumber; msg[2] = vals[0]; msg[3] = vals[1];
+            SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Send model number
+        /// </summary>
+        private void btnSetModel_Click(object sender, EventArgs e)
+        {
+            SendID(Command.WriteModelId, tbModel.Text);
+        }
+
+        /// <summary>
+        /// Send hardware version
+        /// </summary>
+        private void btnSetHardware_Click(object sender, EventArgs e)
+        {
+            SendID(Command.WriteHardwareVersion, tbHardwareVersion.Text);
+        }
+
+        /// <summary>
+        /// Send control module ID
+        /// </summary>
+        private void btnSetControlModuleID_Click(object sender, EventArgs e)
+        {
+            SendID(Command.WriteCmId, tbControlModuleID.Text);
+        }
+
+        /// <summary>
+        /// Send application module ID
+        /// </summary>
+        private void btnSetApplicationModuleID_Click(object sender, EventArgs e)
+        {
+            SendID(Command.WriteAmId, tbApplicationModuleID.Text);
+        }
+
+        /// <summary>
+        /// Send an ID in the "a-b-c" form that its Process* reader shows: a 16-bit part, then two
+        /// bytes.
+        /// </summary>
+        private void SendID(Command IDCommand, string ID)
+        {
+            Int16 IDHigh;
+            byte IDMid;
+            byte IDLow;
+            try
+            {
+                string[] parts = ID.Split(BLANK.ToCharArray());
+                if (parts.Length != 3)
+                {
+                    throw new FormatException("Enter three numbers joined by \"" + BLANK + "\".");
+                }
+                IDHigh = Convert.ToInt16(parts[0]);
+                IDMid = Convert.ToByte(parts[1]);
+                IDLow = Convert.ToByte(parts[2]);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Data Entry Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            byte[] vals = BitConverter.GetBytes(IDHigh);
+            byte[] msg = new byte[10]; msg[1] = (byte)IDCommand; msg[2] = vals[0]; msg[3] = vals[1]; msg[4] = IDMid; msg[5] = IDLow;
+            SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Send calibration date
+        /// </summary>
+        private void btnSetCalibration_Click(object sender, EventArgs e)
+        {
+            SendDate(Command.WriteCalibratedDate, tbCalibrationDay, tbCalibrationMonth, tbCalibrationYear);
+        }
+
+        /// <summary>
+        /// Send manufacture date
+        /// </summary>
+        private void btnSetManufacture_Click(object sender, EventArgs e)
+        {
+            SendDate(Command.WriteManufactureDate, tbManufactureDay, tbManufactureMonth, tbManufactureYear);
+        }
+
+        /// <summary>
+        /// Send a date in the layout the Process*Date readers decode: day, month, then the year
+        /// less 2000 as 16 bits.
+        /// </summary>
+        private void SendDate(Command DateCommand, TextBox Day, TextBox Month, TextBox Year)
+        {
+            byte day;
+            byte month;
+            Int16 year;
+            try
+            {
+                day = Convert.ToByte(Day.Text);
+                month = Convert.ToByte(Month.Text);
+                year = Convert.ToInt16(Convert.ToInt32(Year.Text) - 2000);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Data Entry Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            byte[] vals = BitConverter.GetBytes(year);
+            byte[] msg = new byte[10]; msg[1] = (byte)DateCommand; msg[2] = day; msg[3] = month; msg[4] = vals[0]; msg[5] = vals[1];
+            SendMessage(msg);
+        }
+
+        /// <summary>
+        /// Pick the provisioning file
+        /// </summary>
+        private void btnProvisionBrowse_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                tbProvisionFilename.Text = openFileDialog.FileName;
+            }
+        }
+
+        /// <summary>
+        /// Write the serial number given on the tab and the values of the provisioning file
+        /// </summary>
+        private void btnProvision_Click(object sender, EventArgs e)
+        {
+            Provisioning values;
+            try
+            {
+                values = (Provisioning)XmlFile.Load(tbProvisionFilename.Text, typeof(Provisioning));
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Provisioning File Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            tbSerialNumber.Text = tbProvisionSerialNumber.Text;
+            tbModel.Text = values.Model;
+            tbHardwareVersion.Text = values.HardwareVersion;
+            tbCalibrationDay.Text = values.CalibrationDay;
+            tbCalibrationMonth.Text = values.CalibrationMonth;
+            tbCalibrationYear.Text = values.CalibrationYear;
+            tbManufactureDay.Text = values.ManufactureDay;
+            tbManufactureMonth.Text = values.ManufactureMonth;
+            tbManufactureYear.Text = values.ManufactureYear;
+            tbControlModuleID.Text = values.ControlModuleID;
+            tbApplicationModuleID.Text = values.ApplicationModuleID;
+
+            btnSetSerialNumber_Click(sender, e);
+            btnSetModel_Click(sender, e);
+            btnSetHardware_Click(sender, e);
+            btnSetCalibration_Click(sender, e);
+            btnSetManufacture_Click(sender, e);
+            btnSetControlModuleID_Click(sender, e);
+            btnSetApplicationModuleID_Click(sender, e);
+        }
+
+        /// <summary>
         /// IP port text changed event
         /// </summary>
         private void tbIPPort_TextChanged(object sender, EventArgs e)
@@ -1346,6 +1666,166 @@ namespace USB_Master
             else
             {
                 byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteFanControl; msg[2] = 1;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbFan2On_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbFan2On.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteFanControl; msg[2] = 0x02; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteFanControl; msg[2] = 2;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw1.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x01; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 1;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw2.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x02; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 2;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw3.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x03; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 3;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw4.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x04; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 4;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw5_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw5.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x05; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 5;
+                SendMessage(msg);
+            }
+        }
+
+        private void rbOnSw6_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbOnSw6.Checked == true)
+            {
+                byte[] msg = new byte[10];
+                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x06; msg[3] = 0x01;
+                SendMessage(msg);
+            }
+            else
+            {
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 6;
+                SendMessage(msg);
+            }
+        }
+
+        /// <summary>
+        /// The colour code of an LED's checked button: Off 0, Red 1, Yellow 2, Green 3.
+        /// </summary>
+        private byte LedColor(RadioButton Red, RadioButton Yellow, RadioButton Green)
+        {
+            if (Red.Checked == true) { return 1; }
+            if (Yellow.Checked == true) { return 2; }
+            if (Green.Checked == true) { return 3; }
+            return 0;
+        }
+
+        /// <summary>
+        /// Each LED's four buttons share one handler; only the button that becomes checked sends,
+        /// so one change of colour is one command.
+        /// </summary>
+        private void Led1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked == true)
+            {
+                m_LedColor1 = LedColor(rbLedRed1, rbLedYellow1, rbLedGreen1);
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 1; msg[3] = m_LedColor1;
+                SendMessage(msg);
+            }
+        }
+
+        private void Led2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked == true)
+            {
+                m_LedColor2 = LedColor(rbLedRed2, rbLedYellow2, rbLedGreen2);
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 2; msg[3] = m_LedColor2;
+                SendMessage(msg);
+            }
+        }
+
+        private void Led3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked == true)
+            {
+                m_LedColor3 = LedColor(rbLedRed3, rbLedYellow3, rbLedGreen3);
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 3; msg[3] = m_LedColor3;
+                SendMessage(msg);
+            }
+        }
+
+        private void Led4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((RadioButton)sender).Checked == true)
+            {
+                m_LedColor4 = LedColor(rbLedRed4, rbLedYellow4, rbLedGreen4);
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 4; msg[3] = m_LedColor4;
                 SendMessage(msg);
             }
         }

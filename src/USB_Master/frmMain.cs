@@ -19,6 +19,54 @@ namespace USB_Master
 		const string PRODUCT_NAME = "UE Multiplexer Manager";
 		const string BLANK = "-";
 
+		// HID report layout: report id, command code, result code, then the payload.
+		const int HID_PAYLOAD_REPORT_BYTE = 0;
+		const int HID_PAYLOAD_COMMAND_BYTE = 1;
+		const int HID_PAYLOAD_DATA_BYTE = 3;
+
+		// Command codes of the replies that ProcessResponse decodes.
+		const byte HID_COMMAND_GET_DEVICE_DISABLED = 1;
+		const byte HID_COMMAND_GET_DEVICE_ENABLED = 2;
+		const byte HID_COMMAND_SET_DEVICE_ENABLED_DISABLED = 3;
+		const byte HID_COMMAND_SET_USB_PORT_POWER_MODE = 4;
+		const byte HID_COMMAND_GET_USB_PORT_POWER_MODE = 5;
+		const byte HID_COMMAND_SET_DEVICE_ACTIVE = 6;
+		const byte HID_COMMAND_GET_DEVICE_ACTIVE = 7;
+		const byte HID_COMMAND_STATIC_IP = 8;
+		const byte HID_COMMAND_SET_SUBNET_MASK = 9;
+		const byte HID_COMMAND_SET_DEFAULT_GATEWAY = 10;
+		const byte HID_COMMAND_GET_IP_ADDRESS = 11;
+		const byte HID_COMMAND_GET_SUBNET_MASK = 12;
+		const byte HID_COMMAND_GET_DEFAULT_GATEWAY = 13;
+		const byte HID_COMMAND_SET_STATIC_MODE = 14;
+		const byte HID_COMMAND_GET_IP_MODE = 15;
+		const byte HID_COMMAND_GET_SERIAL_NUMBER = 17;
+		const byte HID_COMMAND_GET_MODEL_NUMBER = 18;
+		const byte HID_COMMAND_GET_CPU_HARDWARE = 19;
+		const byte HID_COMMAND_GET_CPU_FIRMWARE = 20;
+		const byte HID_COMMAND_GET_CALIBRATION_DATE = 21;
+		const byte HID_COMMAND_GET_TEMPERATURE = 22;
+		const byte HID_COMMAND_GET_MANUFACTURE_DATE = 23;
+		const byte HID_COMMAND_GET_DNS1 = 30;
+		const byte HID_COMMAND_GET_DNS2 = 31;
+		const byte HID_COMMAND_SET_CONTROL_MODULE_ID = 34;
+		const byte HID_COMMAND_GET_CONTROL_MODULE_ID = 35;
+		const byte HID_COMMAND_SET_APPLICATION_MODULE_ID = 36;
+		const byte HID_COMMAND_GET_APPLICATION_MODULE_ID = 37;
+		const byte HID_COMMAND_SET_DISPLAY_MODULE_ID = 38;
+		const byte HID_COMMAND_GET_DISPLAY_MODULE_ID = 39;
+		const byte HID_COMMAND_SET_IP_PORT = 40;
+		const byte HID_COMMAND_GET_IP_PORT = 41;
+		const byte HID_COMMAND_GET_MAC_ADDRESS = 43;
+		const byte HID_COMMAND_REQUEST_STATUS_UPDATE = 100;
+		const byte HID_COMMAND_SET_SERIAL_NUMBER = 243;
+		const byte HID_COMMAND_SET_MODEL_NUMBER = 244;
+		const byte HID_COMMAND_SET_CALIBRATION_DATE = 245;
+		const byte HID_COMMAND_SET_HARDWARE = 246;
+		const byte HID_COMMAND_GET_SWITCH_COUNT = 248;
+		const byte HID_COMMAND_GET_RELAY_COUNT = 250;
+		const byte HID_COMMAND_SET_MANUFACTURE_DATE = 251;
+
 		// form controls
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label lblStatus;
@@ -894,6 +942,14 @@ namespace USB_Master
                 default:
                     break;
             }
+        }
+
+        /// <summary>
+        /// Four bytes, least significant first, to one 32-bit count.
+        /// </summary>
+        private UInt32 ConvertByteArrayToUInt32(byte[] bytes)
+        {
+            return (UInt32)(bytes[0] | bytes[1] << 8 | bytes[2] << 16 | bytes[3] << 24);
         }
 
 		/// <summary>

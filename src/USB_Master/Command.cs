@@ -1,0 +1,56 @@
+namespace USB_Master
+{
+    /// <summary>
+    /// Command codes sent in byte 1 of a report to the UE Multiplexer.
+    /// </summary>
+    public enum Command : byte
+    {
+        DisableUsbConnection = 1,
+        EnableUsbConnection = 2,
+        ReadUsbConnectionState = 3,
+        WriteUsbPowerState = 4,
+        ReadUsbPowerState = 5,
+        WriteActiveDevice = 6,
+        ReadActiveDevice = 7,
+        WriteIPaddres = 8,
+        WriteIP3100Subnetmask = 9,
+        WriteIp3100Gateway = 10,
+        ReadIP3100IpAddr = 11,
+        ReadIp3100SubnetMask = 12,
+        ReadIp3100Gateway = 13,
+        WriteServerMode = 14,
+        ReadServerMode = 15,
+        ReadBusyStatus = 16,
+        ReadSerialNumber = 17,
+        ReadModelId = 18,
+        ReadHardwareVersion = 19,
+        ReadFirmwareVersion = 20,
+        ReadCaliratedDate = 21,
+        ReadTemp = 22,
+        ReadManufactureDate = 23,
+        WriteLed = 24,
+        WriteRelay1On = 25,
+        WritePowerOnActive1 = 27,
+        WriteRfSwitch = 28,
+        WriteFanControl = 29,
+        ReadIp3100PriDns = 30,
+        ReadIp3100SecDns = 31,
+        WriteIp3100PriDns = 32,
+        WriteIp3100SecDns = 33,
+        WriteCmId = 34,
+        ReadCmId = 35,
+        WriteAmId = 36,
+        ReadAmId = 37,
+        WriteTcpListenPort = 40,
+        ReadTcpListnePort = 41,
+        ReadTemp2 = 42,
+        ReadMacAddress = 43,
+        WriteSerialNumber = 243,
+        WriteModelId = 244,
+        WriteCalibratedDate = 245,
+        WriteHardwareVersion = 246,
+        ReadUsbStatistics = 248,
+        ReadRelayStatistics = 250,
+        WriteManufactureDate = 251
+    }
+}
