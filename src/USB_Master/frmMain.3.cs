@@ -1687,92 +1687,41 @@ namespace USB_Master
 
         private void rbOnSw1_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw1.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x01; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 1;
-                SendMessage(msg);
-            }
+            SendRfSwitch(1, rbOnSw1.Checked);
         }
 
         private void rbOnSw2_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw2.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x02; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 2;
-                SendMessage(msg);
-            }
+            SendRfSwitch(2, rbOnSw2.Checked);
         }
 
         private void rbOnSw3_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw3.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x03; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 3;
-                SendMessage(msg);
-            }
+            SendRfSwitch(3, rbOnSw3.Checked);
         }
 
         private void rbOnSw4_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw4.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x04; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 4;
-                SendMessage(msg);
-            }
+            SendRfSwitch(4, rbOnSw4.Checked);
         }
 
         private void rbOnSw5_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw5.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x05; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 5;
-                SendMessage(msg);
-            }
+            SendRfSwitch(5, rbOnSw5.Checked);
         }
 
         private void rbOnSw6_CheckedChanged(object sender, EventArgs e)
         {
-            if (rbOnSw6.Checked == true)
-            {
-                byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 0x06; msg[3] = 0x01;
-                SendMessage(msg);
-            }
-            else
-            {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = 6;
-                SendMessage(msg);
-            }
+            SendRfSwitch(6, rbOnSw6.Checked);
+        }
+
+        /// <summary>
+        /// Byte 2 selects the RF switch, and byte 3 is 1 for on and 0 for off.
+        /// </summary>
+        private void SendRfSwitch(byte Switch, bool On)
+        {
+            byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRfSwitch; msg[2] = Switch; msg[3] = (byte)(On ? 1 : 0);
+            SendMessage(msg);
         }
 
         /// <summary>
@@ -1786,6 +1735,12 @@ namespace USB_Master
             return 0;
         }
 
+        private void SendLedColor(byte Led, byte Color)
+        {
+            byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = Led; msg[3] = Color;
+            SendMessage(msg);
+        }
+
         /// <summary>
         /// Each LED's four buttons share one handler; only the button that becomes checked sends,
         /// so one change of colour is one command.
@@ -1795,8 +1750,7 @@ namespace USB_Master
             if (((RadioButton)sender).Checked == true)
             {
                 m_LedColor1 = LedColor(rbLedRed1, rbLedYellow1, rbLedGreen1);
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 1; msg[3] = m_LedColor1;
-                SendMessage(msg);
+                SendLedColor(1, m_LedColor1);
             }
         }
 
@@ -1805,8 +1759,7 @@ namespace USB_Master
             if (((RadioButton)sender).Checked == true)
             {
                 m_LedColor2 = LedColor(rbLedRed2, rbLedYellow2, rbLedGreen2);
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 2; msg[3] = m_LedColor2;
-                SendMessage(msg);
+                SendLedColor(2, m_LedColor2);
             }
         }
 
@@ -1815,8 +1768,7 @@ namespace USB_Master
             if (((RadioButton)sender).Checked == true)
             {
                 m_LedColor3 = LedColor(rbLedRed3, rbLedYellow3, rbLedGreen3);
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 3; msg[3] = m_LedColor3;
-                SendMessage(msg);
+                SendLedColor(3, m_LedColor3);
             }
         }
 
@@ -1825,8 +1777,7 @@ namespace USB_Master
             if (((RadioButton)sender).Checked == true)
             {
                 m_LedColor4 = LedColor(rbLedRed4, rbLedYellow4, rbLedGreen4);
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteLed; msg[2] = 4; msg[3] = m_LedColor4;
-                SendMessage(msg);
+                SendLedColor(4, m_LedColor4);
             }
         }
         #endregion

@@ -241,6 +241,18 @@ namespace USB_Master.Tests
             }
         }
 
+        // The identity that the System test and the provisioning file write, as sent.
+        static void AssertIdentitySent(Unit unit, string serial)
+        {
+            Assert.Equal(new[] { serial + ", 0, 0, 0, 0" }, unit.Sent("Set Serial Number"));
+            Assert.Equal(new[] { "13, 0, 4, 2, 0, 0" }, unit.Sent("Set Model Number"));
+            Assert.Equal(new[] { "3, 0, 2, 1, 0, 0" }, unit.Sent("Set Hardware Version"));
+            Assert.Equal(new[] { "2, 10, 26, 0, 0, 0" }, unit.Sent("Set Calibration Date"));
+            Assert.Equal(new[] { "3, 4, 25, 0, 0, 0" }, unit.Sent("Set Manufacture Date"));
+            Assert.Equal(new[] { "5, 0, 11, 3, 0, 0" }, unit.Sent("Set Control Module ID"));
+            Assert.Equal(new[] { "6, 0, 12, 4, 0, 0" }, unit.Sent("Set Application Module ID"));
+        }
+
         [Fact]
         public void System_SendsTheUnitsIdentity_AndReadBackShowsIt()
         {
@@ -257,13 +269,7 @@ namespace USB_Master.Tests
                 {
                     unit.Click(button);
                 }
-                Assert.Equal(new[] { "225, 16, 0, 0, 0, 0" }, unit.Sent("Set Serial Number"));
-                Assert.Equal(new[] { "13, 0, 4, 2, 0, 0" }, unit.Sent("Set Model Number"));
-                Assert.Equal(new[] { "3, 0, 2, 1, 0, 0" }, unit.Sent("Set Hardware Version"));
-                Assert.Equal(new[] { "2, 10, 26, 0, 0, 0" }, unit.Sent("Set Calibration Date"));
-                Assert.Equal(new[] { "3, 4, 25, 0, 0, 0" }, unit.Sent("Set Manufacture Date"));
-                Assert.Equal(new[] { "5, 0, 11, 3, 0, 0" }, unit.Sent("Set Control Module ID"));
-                Assert.Equal(new[] { "6, 0, 12, 4, 0, 0" }, unit.Sent("Set Application Module ID"));
+                AssertIdentitySent(unit, "225, 16");
 
                 foreach (string box in boxes)
                 {
@@ -352,13 +358,7 @@ namespace USB_Master.Tests
 
                     unit.Find<TextBox>("tbProvisionSerialNumber").Text = "777";
                     unit.Click("btnProvision");
-                    Assert.Equal(new[] { "9, 3, 0, 0, 0, 0" }, unit.Sent("Set Serial Number"));
-                    Assert.Equal(new[] { "13, 0, 4, 2, 0, 0" }, unit.Sent("Set Model Number"));
-                    Assert.Equal(new[] { "3, 0, 2, 1, 0, 0" }, unit.Sent("Set Hardware Version"));
-                    Assert.Equal(new[] { "2, 10, 26, 0, 0, 0" }, unit.Sent("Set Calibration Date"));
-                    Assert.Equal(new[] { "3, 4, 25, 0, 0, 0" }, unit.Sent("Set Manufacture Date"));
-                    Assert.Equal(new[] { "5, 0, 11, 3, 0, 0" }, unit.Sent("Set Control Module ID"));
-                    Assert.Equal(new[] { "6, 0, 12, 4, 0, 0" }, unit.Sent("Set Application Module ID"));
+                    AssertIdentitySent(unit, "9, 3");
 
                     unit.Find<TextBox>("tbProvisionFilename").Text = file + ".missing";
                     Assert.Contains("Warning", Unit.Modal(() => unit.Click("btnProvision"), Unit.Ok));
