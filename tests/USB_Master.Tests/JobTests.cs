@@ -70,7 +70,7 @@ namespace USB_Master.Tests
             {
                 try
                 {
-                    System.Threading.Thread.Sleep(4000);
+                    System.Threading.Thread.Sleep(6000);
                     using (Process second = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false }))
                     {
                         Assert.True(second.WaitForExit(15000));
