@@ -353,6 +353,8 @@ namespace USB_Master.Tests
                 using (Unit unit = new Unit(Full))
                 {
                     unit.Login("UeSystem");
+                    // Mono's dialog falls back to the Desktop folder when the one it remembers is gone, and says so in a box of its own where that is missing too.
+                    Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
                     Unit.Modal(() => unit.Click("btnProvisionBrowse"), dialog => Unit.PickFile(dialog, file));
                     Assert.Equal(file, unit.Text("tbProvisionFilename"));
 
