@@ -34,10 +34,10 @@ namespace USB_Master
             finally
             {
                 // This runs even when serialization throws, so the file handle is released before
-                // the exception propagates.
+                // the exception propagates; the document is only ended when nothing failed.
                 if (xtw != null)
                 {
-                    xtw.WriteEndDocument();
+                    if (bResult) xtw.WriteEndDocument();
                     xtw.Close();
                 }
             }

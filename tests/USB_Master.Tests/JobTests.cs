@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
@@ -425,7 +426,7 @@ namespace USB_Master.Tests
         }
 
         [Fact]
-        public void XmlFile_SaveThenLoadGivesTheObjectBack_AndLoadOfAMissingFileThrows()
+        public void XmlFile_SaveThenLoadGivesTheObjectBack_FailedSaveThrowsItsOwnError_AndLoadOfAMissingFileThrows()
         {
             string file = Path.GetTempFileName();
             try
@@ -434,6 +435,9 @@ namespace USB_Master.Tests
                 Provisioning loaded = (Provisioning)XmlFile.Load(file, typeof(Provisioning));
                 Assert.Equal("12-03-01", loaded.Model);
                 Assert.Equal("2024", loaded.ManufactureYear);
+                // An object the serializer rejects: its own error comes out, and the file is let go.
+                Assert.Throws<NotSupportedException>(() => XmlFile.Save(file, new Dictionary<string, string>()));
+                new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             }
             finally
             {
