@@ -55,8 +55,7 @@ namespace USB_Master
                 // fetched while reading.
                 xtr.XmlResolver = null;
                 XmlSerializer xs = new XmlSerializer(objType);
-                object result = (object)xs.Deserialize(xtr);
-                return result;
+                return xs.Deserialize(xtr);
             }
             catch
             {

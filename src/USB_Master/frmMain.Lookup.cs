@@ -28,12 +28,10 @@ namespace USB_Master
 		private string LookUpResponseCode(int Code)
 		{
 			string	szResult;
-			int		iCommandCode;
 
 			szResult = "";
-			iCommandCode = Code;
 
-			switch (iCommandCode)
+			switch (Code)
 			{
 				case 0:
 					szResult = "OK";
@@ -83,12 +81,10 @@ namespace USB_Master
 		private string LookUpCommandCode(int Code)
 		{
 			string	szResult;
-			int		iCommandCode;
 
 			szResult = "";
-			iCommandCode = Code;
 
-			switch (iCommandCode)
+			switch (Code)
 			{
 				case 2:
 					szResult	= "Connect USB";

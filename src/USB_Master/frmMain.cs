@@ -362,7 +362,7 @@ namespace USB_Master
 				case HID_COMMAND_GET_DEVICE_ACTIVE:
 					// The data byte is the port number; values outside 1 to 4 leave the port
 					// buttons unchanged.
-					ProcessGetActiveDevice(Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]));
+					ProcessGetActiveDevice(args.data[HID_PAYLOAD_DATA_BYTE]);
 					break;
 				case HID_COMMAND_GET_TEMPERATURE:
 					ProcessGetTemperature(args);
@@ -370,7 +370,7 @@ namespace USB_Master
 				case HID_COMMAND_GET_USB_PORT_POWER_MODE:
 					// Mode byte 0, 1 or 2 maps to active, all or off; any other value changes
 					// nothing.
-					ProcessGetUsbPowerMode(Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]));
+					ProcessGetUsbPowerMode(args.data[HID_PAYLOAD_DATA_BYTE]);
 					break;
 				case HID_COMMAND_SET_DEVICE_ACTIVE:
 					ProcessSetActiveDevice(args);
@@ -405,7 +405,7 @@ namespace USB_Master
 				case HID_COMMAND_SET_DEVICE_ENABLED_DISABLED:
 					// The echo of a set command carries the new state in the data byte: exactly 1
 					// means enabled, every other value, including 0, shows disabled.
-					if(Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]) == 1)
+					if(args.data[HID_PAYLOAD_DATA_BYTE] == 1)
 					{
 						ProcessGetUsbConnectionState(true);
 					}
@@ -505,8 +505,8 @@ namespace USB_Master
         /// </summary>
         private void ProcessGetCalibrationDate(UsbMasterLib.DataRecievedEventArgs args)
         {
-            int CalDay = Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]);
-            int CalMonth = Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE + 1]);
+            int CalDay = args.data[HID_PAYLOAD_DATA_BYTE];
+            int CalMonth = args.data[HID_PAYLOAD_DATA_BYTE + 1];
             int CalYear = BitConverter.ToInt16(args.data, HID_PAYLOAD_DATA_BYTE + 2) + 2000;
 
             tbCalibrationDay.Text = CalDay.ToString();
@@ -519,8 +519,8 @@ namespace USB_Master
         /// </summary>
         private void ProcessGetManufactureDate(UsbMasterLib.DataRecievedEventArgs args)
         {
-            int ManuDay = Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]);
-            int ManuMonth = Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE + 1]);
+            int ManuDay = args.data[HID_PAYLOAD_DATA_BYTE];
+            int ManuMonth = args.data[HID_PAYLOAD_DATA_BYTE + 1];
             int ManuYear = BitConverter.ToInt16(args.data, HID_PAYLOAD_DATA_BYTE + 2) + 2000;
 
             tbManufactureDay.Text = ManuDay.ToString();
@@ -638,7 +638,7 @@ namespace USB_Master
         /// </summary>
         private void ProcessGetIpMode(UsbMasterLib.DataRecievedEventArgs args)
         {
-            switch (Convert.ToInt16(args.data[HID_PAYLOAD_DATA_BYTE]))
+            switch (args.data[HID_PAYLOAD_DATA_BYTE])
             {
                 case 0: // static IP
                     rbStatic.Checked = true;
@@ -737,10 +737,9 @@ namespace USB_Master
 
         private void ProcessGetIpPort(UsbMasterLib.DataRecievedEventArgs args)
         {
-            // Unlike the other handlers, this reads fixed indices 3 and 4, not offsets from
-            // HID_PAYLOAD_DATA_BYTE. The port is little-endian: low byte 0x50 at index 3 and high
-            // byte 0x1F at index 4 give 0x1F50 = 8016.
-            int PortNumber = args.data[4] << 8 | args.data[3];
+            // The port is little-endian: low byte 0x50 first and high byte 0x1F next give
+            // 0x1F50 = 8016.
+            int PortNumber = args.data[HID_PAYLOAD_DATA_BYTE + 1] << 8 | args.data[HID_PAYLOAD_DATA_BYTE];
             tbIPPort.Text = Convert.ToString(PortNumber);
         }
 
@@ -791,7 +790,7 @@ namespace USB_Master
             byte IDLow = args.data[HID_PAYLOAD_DATA_BYTE + 3];
 
             HardwareVersion = IDHigh.ToString("00") + BLANK + IDMid.ToString("00") + BLANK + IDLow.ToString("00");
-            tbHardwareVersion.Text = (HardwareVersion);
+            tbHardwareVersion.Text = HardwareVersion;
         }
 
         /// <summary>
@@ -854,10 +853,10 @@ namespace USB_Master
         private void ProcessGetTemperature(UsbMasterLib.DataRecievedEventArgs args)
         {
             // The shift drops the low four bits of byte 2, so they never affect the value.
-            double temp = args.data[HID_PAYLOAD_DATA_BYTE + 1] + .0625 * ((args.data[HID_PAYLOAD_DATA_BYTE + 2] >> 4));
+            double temp = args.data[HID_PAYLOAD_DATA_BYTE + 1] + .0625 * (args.data[HID_PAYLOAD_DATA_BYTE + 2] >> 4);
             if (args.data[HID_PAYLOAD_DATA_BYTE] == 0)
             {
-                tbTempCM.Text = (temp).ToString("0.00");
+                tbTempCM.Text = temp.ToString("0.00");
             }
             else if (args.data[HID_PAYLOAD_DATA_BYTE] == 1)
             {
