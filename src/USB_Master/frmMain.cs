@@ -20,7 +20,6 @@ namespace USB_Master
 		const string BLANK = "-";
 
 		// HID report layout: report id, command code, result code, then the payload.
-		const int HID_PAYLOAD_REPORT_BYTE = 0;
 		const int HID_PAYLOAD_COMMAND_BYTE = 1;
 		const int HID_PAYLOAD_DATA_BYTE = 3;
 
@@ -298,9 +297,6 @@ namespace USB_Master
 		/// </summary>
 		private void ProcessResponse(UsbMasterLib.DataRecievedEventArgs args)
 		{
-			// ReportID is read but not used in the dispatch; only the command byte picks the
-			// handler.
-			byte ReportID = args.data[HID_PAYLOAD_REPORT_BYTE];
 			byte Command = args.data[HID_PAYLOAD_COMMAND_BYTE];
 			
 			// Must stay before any handler that sets Checked, or each programmatic check would
