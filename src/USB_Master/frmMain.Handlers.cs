@@ -360,7 +360,7 @@ namespace USB_Master
             msg = new byte[10]; msg[1] = (byte)Command.ReadManufactureDate; PostMessage(msg);
 
             //-- Refresh Calibration Date values
-            msg = new byte[10]; msg[1] = (byte)Command.ReadCaliratedDate; PostMessage(msg);
+            msg = new byte[10]; msg[1] = (byte)Command.ReadCalibratedDate; PostMessage(msg);
 
             //-- Refresh Hardware Version value
             msg = new byte[10]; msg[1] = (byte)Command.ReadHardwareVersion; PostMessage(msg);
@@ -393,7 +393,7 @@ namespace USB_Master
             msg = new byte[10]; msg[1] = (byte)Command.ReadIp3100SecDns; PostMessage(msg);
             
             //-- Refresh IP TCP port value
-            msg = new byte[10]; msg[1] = (byte)Command.ReadTcpListnePort; PostMessage(msg);
+            msg = new byte[10]; msg[1] = (byte)Command.ReadTcpListenPort; PostMessage(msg);
 
             //-- Refresh MAC address values
             msg = new byte[10]; msg[1] = (byte)Command.ReadMacAddress; PostMessage(msg);
@@ -1054,7 +1054,7 @@ namespace USB_Master
             msg = new byte[10]; msg[1] = (byte)Command.ReadIp3100SecDns; PostMessage(msg);
 
             //-- Refresh IP TCP port value
-            msg = new byte[10]; msg[1] = (byte)Command.ReadTcpListnePort; PostMessage(msg);
+            msg = new byte[10]; msg[1] = (byte)Command.ReadTcpListenPort; PostMessage(msg);
 
             //-- Refresh MAC address values
             msg = new byte[10]; msg[1] = (byte)Command.ReadMacAddress; PostMessage(msg);
@@ -1091,7 +1091,7 @@ namespace USB_Master
                 return;
             }
 
-            byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteIPaddres; msg[2] = ip1; msg[3] = ip2; msg[4] = ip3; msg[5] = ip4;
+            byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteIPaddress; msg[2] = ip1; msg[3] = ip2; msg[4] = ip3; msg[5] = ip4;
             SendMessage(msg);
         }
 
@@ -1540,12 +1540,12 @@ namespace USB_Master
                 // All four relay handlers use the same command and encode relay and state in byte
                 // 2: relay n gives 2n-2 when checked and 2n-1 when cleared. For example, relay 3
                 // sends 4 and 5.
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 1;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 1;
                 SendMessage(msg);
             }
         }
@@ -1554,12 +1554,12 @@ namespace USB_Master
         {
             if (rbRelayOn2.Checked == true)
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 2;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 2;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 3;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 3;
                 SendMessage(msg);
             }
         }
@@ -1568,12 +1568,12 @@ namespace USB_Master
         {
             if (rbRelayOn3.Checked == true)
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 4;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 4;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 5;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 5;
                 SendMessage(msg);
             }
         }
@@ -1582,12 +1582,12 @@ namespace USB_Master
         {
             if (rbRelayOn4.Checked == true)
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 6;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 6;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay1On; msg[2] = 7;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WriteRelay; msg[2] = 7;
                 SendMessage(msg);
             }
         }
@@ -1599,12 +1599,12 @@ namespace USB_Master
                 // Checked sends the port number in byte 2 with 1 in byte 3. Cleared sends the same
                 // port with byte 3 left at 0.
                 byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 0x01; msg[3] = 0x01;
+                msg[1] = (byte)Command.WritePortPower; msg[2] = 0x01; msg[3] = 0x01;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 1;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePortPower; msg[2] = 1;
                 SendMessage(msg);
             }
         }
@@ -1614,12 +1614,12 @@ namespace USB_Master
             if (rbPowerOn2.Checked == true)
             {
                 byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 0x02; msg[3] = 0x01;
+                msg[1] = (byte)Command.WritePortPower; msg[2] = 0x02; msg[3] = 0x01;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 2;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePortPower; msg[2] = 2;
                 SendMessage(msg);
             }
         }
@@ -1629,12 +1629,12 @@ namespace USB_Master
             if (rbPowerOn3.Checked == true)
             {
                 byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 0x03; msg[3] = 0x01;
+                msg[1] = (byte)Command.WritePortPower; msg[2] = 0x03; msg[3] = 0x01;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 3;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePortPower; msg[2] = 3;
                 SendMessage(msg);
             }
         }
@@ -1644,12 +1644,12 @@ namespace USB_Master
             if (rbPowerOn4.Checked == true)
             {
                 byte[] msg = new byte[10];
-                msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 0x04; msg[3] = 0x01;
+                msg[1] = (byte)Command.WritePortPower; msg[2] = 0x04; msg[3] = 0x01;
                 SendMessage(msg);
             }
             else
             {
-                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePowerOnActive1; msg[2] = 4;
+                byte[] msg = new byte[10]; msg[1] = (byte)Command.WritePortPower; msg[2] = 4;
                 SendMessage(msg);
             }
         }
